@@ -5,6 +5,26 @@ using CoreLocation;
 
 namespace YandexMapKit
 {
+	// @protocol YMKGeoObject <NSObject>
+	[Protocol, Model]
+	[BaseType (typeof(NSObject))]
+	public partial interface YMKGeoObject
+	{
+		// @optional @property (nonatomic, copy) NSString * _Nullable title;
+		[NullAllowed, Export ("title")]
+		string Title { get; set; }
+
+		// @optional @property (nonatomic, copy) NSString * subtitle;
+		[Export ("subtitle")]
+		string Subtitle { get; set; }
+	}
+
+	// @interface YMKLocationFetcher : NSObject
+	[BaseType (typeof(NSObject))]
+	public partial interface YMKLocationFetcher
+	{
+	}
+
 	// @protocol YMKAnnotation <YMKGeoObject>
 	[Protocol, Model]
 	[BaseType (typeof(YMKGeoObject))]

@@ -21,7 +21,7 @@ namespace YandexMapKit {
 				throw new global::System.ArgumentNullException ("view");
 			// The selector must match the native method name exactly, including the trailing colon
 			// for its single argument.
-			global::YandexMapKit.YMKMain.Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("calloutViewGotSingleTap:"), view.Handle);
+			global::YMKMain.Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("calloutViewGotSingleTap:"), view.Handle);
 		}
 
 		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.Optimizable)]
@@ -29,7 +29,7 @@ namespace YandexMapKit {
 		{
 			if (view is null)
 				throw new global::System.ArgumentNullException ("view");
-			global::YandexMapKit.YMKMain.Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("calloutViewGotTapAtLeftAccessoryView:"), view.Handle);
+			global::YMKMain.Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("calloutViewGotTapAtLeftAccessoryView:"), view.Handle);
 		}
 
 		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.Optimizable)]
@@ -37,7 +37,7 @@ namespace YandexMapKit {
 		{
 			if (view is null)
 				throw new global::System.ArgumentNullException ("view");
-			global::YandexMapKit.YMKMain.Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("calloutViewGotTapAtRightAccessoryView:"), view.Handle);
+			global::YMKMain.Messaging.void_objc_msgSend_IntPtr (This.Handle, Selector.GetHandle ("calloutViewGotTapAtRightAccessoryView:"), view.Handle);
 		}
 	} /* class YMKCalloutViewDelegate_Extensions */
 
@@ -69,7 +69,7 @@ namespace YandexMapKit {
 			// This instance is treated as a derived object, so init is sent through the superclass
 			// handle on the next line.
 			IsDirectBinding = false;
-			InitializeHandle (global::YandexMapKit.YMKMain.Messaging.IntPtr_objc_msgSendSuper (SuperHandle, Selector.GetHandle ("init")), "init");
+			InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (SuperHandle, Selector.GetHandle ("init")), "init");
 		}
 
 		/// Constructor to call on derived classes to skip initialization and merely allocate the object.

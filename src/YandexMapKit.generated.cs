@@ -5,6 +5,7 @@ using Foundation;
 using ObjCRuntime;
 using UIKit;
 using CoreGraphics;
+using CoreLocation;
 
 using System.Diagnostics;
 using System.ComponentModel;
@@ -641,6 +642,807 @@ namespace YandexMapKit {
         [Preserve (Conditional = true)]
         public YMKCalloutContentViewWrapper (IntPtr handle, bool owns) : base (handle, owns)
         {
+        }
+    }
+    
+    [Protocol (Name = "YMKCalloutViewDelegate", WrapperType = typeof (YMKCalloutViewDelegateWrapper))]
+    public interface IYMKCalloutViewDelegate : INativeObject, IDisposable {
+    }
+    
+    // @interface YMKCalloutView : UIView
+    [Register ("YMKCalloutView", true)]
+    public class YMKCalloutView : UIView {
+        
+        public override IntPtr ClassHandle { get { return class_ptr; } }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKCalloutView (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        static readonly IntPtr class_ptr = global::ObjCRuntime.Class.GetHandle ("YMKCalloutView");
+    }
+    
+    [Protocol (Name = "YMKMapViewDelegate", WrapperType = typeof (YMKMapViewDelegateWrapper))]
+    public interface IYMKMapViewDelegate : INativeObject, IDisposable {
+    }
+    
+	#region [Foundation] YMKMapViewDelegate
+	#pragma warning disable 414
+	/// <summary>
+	/// Presents a native object conforming to YMKMapViewDelegate as IYMKMapViewDelegate without a
+	/// managed subclass.
+	/// </summary>
+	sealed class YMKMapViewDelegateWrapper : BaseWrapper, IYMKMapViewDelegate {
+		/// <summary>
+		/// The runtime calls this (IntPtr, bool) constructor by reflection, so the linker would
+		/// otherwise strip it; Conditional keeps it only when the wrapper type itself survives.
+		/// </summary>
+		[Preserve (Conditional=true)]
+		public YMKMapViewDelegateWrapper (IntPtr handle, bool owns) : base (handle, owns)
+		{
+		}
+	}	
+	#pragma warning restore 414
+	#endregion
+    
+    // @interface YMKPinAnnotationView : YMKAnnotationView
+    [Register ("YMKPinAnnotationView", true)]
+    public class YMKPinAnnotationView : YMKAnnotationView {
+        
+        public override IntPtr ClassHandle { get { return class_ptr; } }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        [Export ("init")]
+        public YMKPinAnnotationView () : base (NSObjectFlag.Empty)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+            if (IsDirectBinding) {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            } else {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected YMKPinAnnotationView (NSObjectFlag t) : base (t)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKPinAnnotationView (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual bool AnimatesDrop {
+            [Export ("animatesDrop")]
+            get {
+                if (IsDirectBinding) {
+                    return global::YMKMain.Messaging.bool_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("animatesDrop"));
+                } else {
+                    return global::YMKMain.Messaging.bool_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("animatesDrop"));
+                }
+            }
+            
+            [Export ("setAnimatesDrop:")]
+            set {
+                if (IsDirectBinding) {
+                    global::YMKMain.Messaging.void_objc_msgSend_bool (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setAnimatesDrop:"), value);
+                } else {
+                    global::YMKMain.Messaging.void_objc_msgSendSuper_bool (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setAnimatesDrop:"), value);
+                }
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual nuint PinColor {
+            [Export ("pinColor", ArgumentSemantic.Assign)]
+            get {
+                if (IsDirectBinding) {
+                    return global::YMKMain.Messaging.nuint_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("pinColor"));
+                } else {
+                    return global::YMKMain.Messaging.nuint_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("pinColor"));
+                }
+            }
+            
+            [Export ("setPinColor:", ArgumentSemantic.Assign)]
+            set {
+                if (IsDirectBinding) {
+                    global::YMKMain.Messaging.void_objc_msgSend_nuint (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setPinColor:"), value);
+                } else {
+                    global::YMKMain.Messaging.void_objc_msgSendSuper_nuint (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setPinColor:"), value);
+                }
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        static readonly IntPtr class_ptr = global::ObjCRuntime.Class.GetHandle ("YMKPinAnnotationView");
+    }
+    
+    // @interface YMKRuler : UIView
+    [Register ("YMKRuler", true)]
+    public class YMKRuler : UIView {
+        
+        public override IntPtr ClassHandle { get { return class_ptr; } }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        [Export ("init")]
+        public YMKRuler () : base (NSObjectFlag.Empty)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+            if (IsDirectBinding) {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            } else {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected YMKRuler (NSObjectFlag t) : base (t)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKRuler (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual double Scale {
+            [Export ("scale")]
+            get {
+                if (IsDirectBinding) {
+                    return global::YMKMain.Messaging.Double_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("scale"));
+                } else {
+                    return global::YMKMain.Messaging.Double_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("scale"));
+                }
+            }
+            
+            [Export ("setScale:")]
+            set {
+                if (IsDirectBinding) {
+                    global::YMKMain.Messaging.void_objc_msgSend_Double (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setScale:"), value);
+                } else {
+                    global::YMKMain.Messaging.void_objc_msgSendSuper_Double (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setScale:"), value);
+                }
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        static readonly IntPtr class_ptr = global::ObjCRuntime.Class.GetHandle ("YMKRuler");
+    }
+    
+    // @interface YMKTrafficInformer : NSCoding
+    [Register ("YMKTrafficInformer", true)]
+    public class YMKTrafficInformer : NSCoding {
+        
+        public override IntPtr ClassHandle { get { return class_ptr; } }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        [Export ("init")]
+        public YMKTrafficInformer () : base (NSObjectFlag.Empty)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+            if (IsDirectBinding) {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            } else {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected YMKTrafficInformer (NSObjectFlag t) : base (t)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKTrafficInformer (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [Export ("encodeWithCoder:")]
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public override void EncodeTo (NSCoder encoder)
+        {
+            if (encoder == null)
+                throw new ArgumentNullException ("encoder");
+            if (IsDirectBinding) {
+                global::YMKMain.Messaging.void_objc_msgSend_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("encodeWithCoder:"), encoder.Handle);
+            } else {
+                global::YMKMain.Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("encodeWithCoder:"), encoder.Handle);
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual string City {
+            [Export ("city", ArgumentSemantic.Copy)]
+            get {
+                if (IsDirectBinding) {
+                    return NSString.FromHandle (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("city")));
+                } else {
+                    return NSString.FromHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("city")));
+                }
+            }
+            
+            [Export ("setCity:", ArgumentSemantic.Copy)]
+            set {
+                if (value == null)
+                    throw new ArgumentNullException ("value");
+                var nsvalue = NSString.CreateNative (value);
+                if (IsDirectBinding) {
+                    global::YMKMain.Messaging.void_objc_msgSend_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setCity:"), nsvalue);
+                } else {
+                    global::YMKMain.Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setCity:"), nsvalue);
+                }
+                NSString.ReleaseNative (nsvalue);
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual YMKTrafficInformerColor Color {
+            [Export ("color", ArgumentSemantic.Assign)]
+            get {
+                if (IsDirectBinding) {
+                    return (YMKTrafficInformerColor) global::YMKMain.Messaging.int_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("color"));
+                } else {
+                    return (YMKTrafficInformerColor) global::YMKMain.Messaging.int_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("color"));
+                }
+            }
+            
+            [Export ("setColor:", ArgumentSemantic.Assign)]
+            set {
+                if (IsDirectBinding) {
+                    global::YMKMain.Messaging.void_objc_msgSend_int (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setColor:"), (int)value);
+                } else {
+                    global::YMKMain.Messaging.void_objc_msgSendSuper_int (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setColor:"), (int)value);
+                }
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual CLLocationCoordinate2D Coord {
+            [Export ("coord", ArgumentSemantic.Assign)]
+            get {
+                CLLocationCoordinate2D ret;
+                if (IsDirectBinding) {
+                    if (global::ObjCRuntime.Runtime.Arch == global::ObjCRuntime.Arch.DEVICE) {
+                        if (IntPtr.Size == 8) {
+                            ret = global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("coord"));
+                        } else {
+                            global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSend_stret (out ret, this.Handle, global::ObjCRuntime.Selector.GetHandle ("coord"));
+                        }
+                    } else {
+                        if (IntPtr.Size == 8) {
+                            ret = global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("coord"));
+                        } else {
+                            ret = global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("coord"));
+                        }
+                    }
+                } else {
+                    if (global::ObjCRuntime.Runtime.Arch == global::ObjCRuntime.Arch.DEVICE) {
+                        if (IntPtr.Size == 8) {
+                            ret = global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("coord"));
+                        } else {
+                            global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSendSuper_stret (out ret, this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("coord"));
+                        }
+                    } else {
+                        if (IntPtr.Size == 8) {
+                            ret = global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("coord"));
+                        } else {
+                            ret = global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("coord"));
+                        }
+                    }
+                }
+                return ret;
+            }
+            
+            [Export ("setCoord:", ArgumentSemantic.Assign)]
+            set {
+                if (IsDirectBinding) {
+                    global::YMKMain.Messaging.void_objc_msgSend_CLLocationCoordinate2D (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setCoord:"), value);
+                } else {
+                    global::YMKMain.Messaging.void_objc_msgSendSuper_CLLocationCoordinate2D (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setCoord:"), value);
+                }
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual NSDate ExpirationDate {
+            [Export ("expirationDate", ArgumentSemantic.Copy)]
+            get {
+                NSDate ret;
+                if (IsDirectBinding) {
+                    ret = Runtime.GetNSObject<NSDate> (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("expirationDate")));
+                } else {
+                    ret = Runtime.GetNSObject<NSDate> (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("expirationDate")));
+                }
+                return ret;
+            }
+            
+            [Export ("setExpirationDate:", ArgumentSemantic.Copy)]
+            set {
+                if (value == null)
+                    throw new ArgumentNullException ("value");
+                if (IsDirectBinding) {
+                    global::YMKMain.Messaging.void_objc_msgSend_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setExpirationDate:"), value.Handle);
+                } else {
+                    global::YMKMain.Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setExpirationDate:"), value.Handle);
+                }
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual nint Value {
+            [Export ("value", ArgumentSemantic.Assign)]
+            get {
+                if (IsDirectBinding) {
+                    return global::YMKMain.Messaging.nint_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("value"));
+                } else {
+                    return global::YMKMain.Messaging.nint_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("value"));
+                }
+            }
+            
+            [Export ("setValue:", ArgumentSemantic.Assign)]
+            set {
+                if (IsDirectBinding) {
+                    global::YMKMain.Messaging.void_objc_msgSend_nint (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setValue:"), value);
+                } else {
+                    global::YMKMain.Messaging.void_objc_msgSendSuper_nint (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setValue:"), value);
+                }
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        static readonly IntPtr class_ptr = global::ObjCRuntime.Class.GetHandle ("YMKTrafficInformer");
+    }
+    
+    // @interface YMKLocationFetcher : NSObject
+    [Register ("YMKLocationFetcher", true)]
+    public class YMKLocationFetcher : NSObject {
+        
+        public override IntPtr ClassHandle { get { return class_ptr; } }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        [Export ("init")]
+        public YMKLocationFetcher () : base (NSObjectFlag.Empty)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+            if (IsDirectBinding) {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            } else {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected YMKLocationFetcher (NSObjectFlag t) : base (t)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKLocationFetcher (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        static readonly IntPtr class_ptr = global::ObjCRuntime.Class.GetHandle ("YMKLocationFetcher");
+    }
+    
+    // @protocol YMKGeoObject <NSObject>
+    [Protocol]
+    [Register ("YMKGeoObject", false)]
+    [Model]
+    public class YMKGeoObject : NSObject, IYMKGeoObject {
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        [Export ("init")]
+        public YMKGeoObject () : base (NSObjectFlag.Empty)
+        {
+            IsDirectBinding = false;
+            InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected YMKGeoObject (NSObjectFlag t) : base (t)
+        {
+            IsDirectBinding = false;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKGeoObject (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = false;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual string Subtitle {
+            [Export ("subtitle")]
+            get {
+                throw new You_Should_Not_Call_base_In_This_Method ();
+            }
+            
+            [Export ("setSubtitle:")]
+            set {
+                throw new You_Should_Not_Call_base_In_This_Method ();
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual string Title {
+            [Export ("title")]
+            get {
+                throw new You_Should_Not_Call_base_In_This_Method ();
+            }
+            
+            [Export ("setTitle:")]
+            set {
+                throw new You_Should_Not_Call_base_In_This_Method ();
+            }
+        }
+    }
+    
+    [Protocol (Name = "YMKGeoObject", WrapperType = typeof (YMKGeoObjectWrapper))]
+    public interface IYMKGeoObject : INativeObject, IDisposable {
+    }
+    
+    sealed class YMKGeoObjectWrapper : global::ObjCRuntime.BaseWrapper, IYMKGeoObject {
+        
+        [Preserve (Conditional = true)]
+        public YMKGeoObjectWrapper (IntPtr handle, bool owns) : base (handle, owns)
+        {
+        }
+    }
+    
+    // @protocol YMKAnnotation <YMKGeoObject>
+    [Protocol]
+    [Register ("YMKAnnotation", false)]
+    [Model]
+    public class YMKAnnotation : YMKGeoObject, IYMKAnnotation {
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        [Export ("init")]
+        public YMKAnnotation () : base (NSObjectFlag.Empty)
+        {
+            IsDirectBinding = false;
+            InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected YMKAnnotation (NSObjectFlag t) : base (t)
+        {
+            IsDirectBinding = false;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKAnnotation (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = false;
+        }
+    }
+    
+    [Protocol (Name = "YMKAnnotation", WrapperType = typeof (YMKAnnotationWrapper))]
+    public interface IYMKAnnotation : IYMKGeoObject {
+    }
+    
+    sealed class YMKAnnotationWrapper : global::ObjCRuntime.BaseWrapper, IYMKAnnotation {
+        
+        [Preserve (Conditional = true)]
+        public YMKAnnotationWrapper (IntPtr handle, bool owns) : base (handle, owns)
+        {
+        }
+    }
+    
+    // @interface YMKUserLocation : YMKAnnotation
+    [Register ("YMKUserLocation", true)]
+    public class YMKUserLocation : YMKAnnotation {
+        
+        public override IntPtr ClassHandle { get { return class_ptr; } }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        [Export ("init")]
+        public YMKUserLocation () : base (NSObjectFlag.Empty)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+            if (IsDirectBinding) {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            } else {
+                InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected YMKUserLocation (NSObjectFlag t) : base (t)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKUserLocation (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = GetType ().Assembly == global::YMKMain.Messaging.this_assembly;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual CLLocation Location {
+            [Export ("location")]
+            get {
+                CLLocation ret;
+                if (IsDirectBinding) {
+                    ret = Runtime.GetNSObject<CLLocation> (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("location")));
+                } else {
+                    ret = Runtime.GetNSObject<CLLocation> (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("location")));
+                }
+                return ret;
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public override string Subtitle {
+            [Export ("subtitle")]
+            get {
+                if (IsDirectBinding) {
+                    return NSString.FromHandle (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("subtitle")));
+                } else {
+                    return NSString.FromHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("subtitle")));
+                }
+            }
+            
+            [Export ("setSubtitle:")]
+            set {
+                if (value == null)
+                    throw new ArgumentNullException ("value");
+                var nsvalue = NSString.CreateNative (value);
+                if (IsDirectBinding) {
+                    global::YMKMain.Messaging.void_objc_msgSend_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setSubtitle:"), nsvalue);
+                } else {
+                    global::YMKMain.Messaging.void_objc_msgSendSuper_IntPtr (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setSubtitle:"), nsvalue);
+                }
+                NSString.ReleaseNative (nsvalue);
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public override string Title {
+            [Export ("title")]
+            get {
+                if (IsDirectBinding) {
+                    return NSString.FromHandle (global::YMKMain.Messaging.IntPtr_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("title")));
+                } else {
+                    return NSString.FromHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("title")));
+                }
+            }
+            
+            set {
+                throw new NotImplementedException ();
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual bool Updating {
+            [Export ("isUpdating")]
+            get {
+                if (IsDirectBinding) {
+                    return global::YMKMain.Messaging.bool_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("isUpdating"));
+                } else {
+                    return global::YMKMain.Messaging.bool_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("isUpdating"));
+                }
+            }
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        static readonly IntPtr class_ptr = global::ObjCRuntime.Class.GetHandle ("YMKUserLocation");
+    }
+    
+    // @protocol YMKDraggableAnnotation <YMKAnnotation>
+    [Protocol]
+    [Register ("YMKDraggableAnnotation", false)]
+    [Model]
+    public class YMKDraggableAnnotation : YMKAnnotation, IYMKDraggableAnnotation {
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        [Export ("init")]
+        public YMKDraggableAnnotation () : base (NSObjectFlag.Empty)
+        {
+            IsDirectBinding = false;
+            InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected YMKDraggableAnnotation (NSObjectFlag t) : base (t)
+        {
+            IsDirectBinding = false;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKDraggableAnnotation (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = false;
+        }
+        
+        [Export ("setCoordinate:")]
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual void SetCoordinate (CLLocationCoordinate2D coordinate)
+        {
+            throw new You_Should_Not_Call_base_In_This_Method ();
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual CLLocationCoordinate2D Coordinate {
+            [Export ("coordinate")]
+            get {
+                throw new You_Should_Not_Call_base_In_This_Method ();
+            }
+            
+            [Export ("setCoordinate:")]
+            set {
+                throw new You_Should_Not_Call_base_In_This_Method ();
+            }
+        }
+    }
+    
+    public static class YMKDraggableAnnotation_Extensions {
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public static CLLocationCoordinate2D GetCoordinate (this IYMKDraggableAnnotation This)
+        {
+            CLLocationCoordinate2D ret;
+            if (global::ObjCRuntime.Runtime.Arch == global::ObjCRuntime.Arch.DEVICE) {
+                if (IntPtr.Size == 8) {
+                    ret = global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSend (This.Handle, global::ObjCRuntime.Selector.GetHandle ("coordinate"));
+                } else {
+                    global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSend_stret (out ret, This.Handle, global::ObjCRuntime.Selector.GetHandle ("coordinate"));
+                }
+            } else {
+                if (IntPtr.Size == 8) {
+                    ret = global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSend (This.Handle, global::ObjCRuntime.Selector.GetHandle ("coordinate"));
+                } else {
+                    ret = global::YMKMain.Messaging.CLLocationCoordinate2D_objc_msgSend (This.Handle, global::ObjCRuntime.Selector.GetHandle ("coordinate"));
+                }
+            }
+            return ret;
+        }
+    }
+    
+    [Protocol (Name = "YMKDraggableAnnotation", WrapperType = typeof (YMKDraggableAnnotationWrapper))]
+    public interface IYMKDraggableAnnotation : IYMKAnnotation {
+        
+        [Export ("setCoordinate:")]
+        [Preserve (Conditional = true)]
+        void SetCoordinate (CLLocationCoordinate2D coordinate);
+    }
+    
+    sealed class YMKDraggableAnnotationWrapper : global::ObjCRuntime.BaseWrapper, IYMKDraggableAnnotation {
+        
+        [Preserve (Conditional = true)]
+        public YMKDraggableAnnotationWrapper (IntPtr handle, bool owns) : base (handle, owns)
+        {
+        }
+        
+        [Export ("setCoordinate:")]
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public void SetCoordinate (CLLocationCoordinate2D coordinate)
+        {
+            global::YMKMain.Messaging.void_objc_msgSend_CLLocationCoordinate2D (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setCoordinate:"), coordinate);
+        }
+    }
+    
+    // @protocol YMKLocationFetcherDelegate <NSObject>
+    [Protocol]
+    [Register ("YMKLocationFetcherDelegate", false)]
+    [Model]
+    public class YMKLocationFetcherDelegate : NSObject, IYMKLocationFetcherDelegate {
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        [Export ("init")]
+        public YMKLocationFetcherDelegate () : base (NSObjectFlag.Empty)
+        {
+            IsDirectBinding = false;
+            InitializeHandle (global::YMKMain.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("init")), "init");
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected YMKLocationFetcherDelegate (NSObjectFlag t) : base (t)
+        {
+            IsDirectBinding = false;
+        }
+        
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        [EditorBrowsable (EditorBrowsableState.Advanced)]
+        protected internal YMKLocationFetcherDelegate (IntPtr handle) : base (handle)
+        {
+            IsDirectBinding = false;
+        }
+        
+        [Export ("locationFetcherDidFetchUserLocation:")]
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual void LocationFetcherDidFetchUserLocation (YMKLocationFetcher locationFetcher)
+        {
+            throw new You_Should_Not_Call_base_In_This_Method ();
+        }
+        
+        [Export ("locationFetcher:didFailWithError:")]
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public virtual void DidFailWithError (YMKLocationFetcher locationFetcher, NSError error)
+        {
+            throw new You_Should_Not_Call_base_In_This_Method ();
+        }
+    }
+    
+    [Protocol (Name = "YMKLocationFetcherDelegate", WrapperType = typeof (YMKLocationFetcherDelegateWrapper))]
+    public interface IYMKLocationFetcherDelegate : INativeObject, IDisposable {
+        
+        [Export ("locationFetcherDidFetchUserLocation:")]
+        [Preserve (Conditional = true)]
+        void LocationFetcherDidFetchUserLocation (YMKLocationFetcher locationFetcher);
+        
+        [Export ("locationFetcher:didFailWithError:")]
+        [Preserve (Conditional = true)]
+        void DidFailWithError (YMKLocationFetcher locationFetcher, NSError error);
+    }
+    
+    sealed class YMKLocationFetcherDelegateWrapper : global::ObjCRuntime.BaseWrapper, IYMKLocationFetcherDelegate {
+        
+        [Preserve (Conditional = true)]
+        public YMKLocationFetcherDelegateWrapper (IntPtr handle, bool owns) : base (handle, owns)
+        {
+        }
+        
+        [Export ("locationFetcherDidFetchUserLocation:")]
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public void LocationFetcherDidFetchUserLocation (YMKLocationFetcher locationFetcher)
+        {
+            if (locationFetcher == null)
+                throw new ArgumentNullException ("locationFetcher");
+            global::YMKMain.Messaging.void_objc_msgSend_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("locationFetcherDidFetchUserLocation:"), locationFetcher.Handle);
+        }
+        
+        [Export ("locationFetcher:didFailWithError:")]
+        [BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+        public void DidFailWithError (YMKLocationFetcher locationFetcher, NSError error)
+        {
+            if (locationFetcher == null)
+                throw new ArgumentNullException ("locationFetcher");
+            if (error == null)
+                throw new ArgumentNullException ("error");
+            global::YMKMain.Messaging.void_objc_msgSend_IntPtr_IntPtr (this.Handle, global::ObjCRuntime.Selector.GetHandle ("locationFetcher:didFailWithError:"), locationFetcher.Handle, error.Handle);
         }
     }
 }
