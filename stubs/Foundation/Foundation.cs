@@ -122,34 +122,18 @@ namespace Foundation {
 			NSString.ReleaseNative (nskey);
 		}
 
-		public NSObject DecodeObject (string key)
-		{
-			var nskey = NSString.CreateNative (key);
-			var ret = Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("decodeObjectForKey:"), nskey));
-			NSString.ReleaseNative (nskey);
-			return ret;
-		}
+		public NSObject DecodeObject (string key) => Decode (key, nskey => Runtime.GetNSObject (Messaging.IntPtr_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("decodeObjectForKey:"), nskey)));
 
-		public int DecodeInt (string key)
-		{
-			var nskey = NSString.CreateNative (key);
-			var ret = Messaging.int_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("decodeInt32ForKey:"), nskey);
-			NSString.ReleaseNative (nskey);
-			return ret;
-		}
+		public int DecodeInt (string key) => Decode (key, nskey => Messaging.int_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("decodeInt32ForKey:"), nskey));
 
-		public double DecodeDouble (string key)
-		{
-			var nskey = NSString.CreateNative (key);
-			var ret = Messaging.Double_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("decodeDoubleForKey:"), nskey);
-			NSString.ReleaseNative (nskey);
-			return ret;
-		}
+		public double DecodeDouble (string key) => Decode (key, nskey => Messaging.Double_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("decodeDoubleForKey:"), nskey));
 
-		public nint DecodeNInt (string key)
+		public nint DecodeNInt (string key) => Decode (key, nskey => Messaging.nint_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("decodeIntegerForKey:"), nskey));
+
+		static T Decode<T> (string key, Func<IntPtr, T> send)
 		{
 			var nskey = NSString.CreateNative (key);
-			var ret = Messaging.nint_objc_msgSend_IntPtr (Handle, Selector.GetHandle ("decodeIntegerForKey:"), nskey);
+			var ret = send (nskey);
 			NSString.ReleaseNative (nskey);
 			return ret;
 		}
