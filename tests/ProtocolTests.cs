@@ -61,5 +61,25 @@ namespace YandexMapKit.Tests {
 			Assert.Same (fetcher, recorder.Received [0]);
 			Assert.Same (error, recorder.Received [2]);
 		}
+
+		[Fact]
+		public void WrappersSendToTheNativeImplementer ()
+		{
+			var placemark = new DraggedPlacemark ();
+			var moved = new CLLocationCoordinate2D (43.11, 131.88);
+			new YMKDraggableAnnotationWrapper (placemark.Handle, false).SetCoordinate (moved);
+			Assert.Equal (new [] { moved }, placemark.Received);
+
+			var recorder = new FetchRecorder ();
+			var fetcher = new YMKLocationFetcher ();
+			var error = new NSError ();
+			var wrapper = new YMKLocationFetcherDelegateWrapper (recorder.Handle, false);
+			wrapper.LocationFetcherDidFetchUserLocation (fetcher);
+			wrapper.DidFailWithError (fetcher, error);
+			Assert.Equal (new object [] { fetcher, fetcher, error }, recorder.Received);
+			Assert.Throws<System.ArgumentNullException> (() => wrapper.LocationFetcherDidFetchUserLocation (null));
+			Assert.Throws<System.ArgumentNullException> (() => wrapper.DidFailWithError (fetcher, null));
+			Assert.Equal (3, recorder.Received.Count);
+		}
 	}
 }
