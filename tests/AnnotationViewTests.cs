@@ -13,6 +13,14 @@ namespace YandexMapKit.Tests {
 			}
 
 			public bool DirectBinding => IsDirectBinding;
+
+			public int Reused;
+
+			public override void PrepareForReuse ()
+			{
+				Reused++;
+				base.PrepareForReuse ();
+			}
 		}
 
 		static void AssertKeepsWhatIsSet (YMKAnnotationView view, NSObject annotation)
@@ -57,6 +65,9 @@ namespace YandexMapKit.Tests {
 			var view = new PlacemarkView (annotation, "pin");
 			Assert.False (view.DirectBinding);
 			AssertKeepsWhatIsSet (view, annotation);
+			view.PrepareForReuse ();
+			Assert.Equal (1, view.Reused);
+			Assert.False (view.Selected);
 		}
 
 		[Fact]

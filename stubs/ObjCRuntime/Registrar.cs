@@ -1,7 +1,7 @@
 // Stand-in for the registrar of the Xamarin.iOS platform: gives a managed type that the platform
 // does not bind (an app's subclass, a model class) a native class of its own, whose IMPs invoke the
 // managed members that carry the [Export] selectors. Only the signature shapes that the binding's
-// protocols use have an IMP.
+// protocols use have an IMP; a native message to an override of another shape ends the process.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -63,9 +63,12 @@ namespace ObjCRuntime {
 				"v(c)" => (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, CLLocationCoordinate2D, void>) &VoidCoordinate,
 				"o()" => (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, IntPtr>) &Object,
 				"c()" => (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, CLLocationCoordinate2D>) &Coordinate,
-				_ => throw new NotSupportedException ($"{method.DeclaringType}.{method.Name}: the stand-in registrar has no IMP of the shape {shape}."),
+				_ => (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, void>) &Unsupported,
 			};
 		}
+
+		[UnmanagedCallersOnly]
+		static void Unsupported (IntPtr self, IntPtr selector) => Environment.FailFast ($"{Selector.GetName (selector)}: the stand-in registrar has no IMP of this method's shape.");
 
 		[UnmanagedCallersOnly]
 		static void VoidObject (IntPtr self, IntPtr selector, IntPtr arg1) => Invoke (self, selector, arg1);
