@@ -4,8 +4,6 @@ using UIKit;
 using ObjCRuntime;
 using CoreGraphics;
 using CoreLocation;
-using ObjCRuntime;
-using CoreLocation;
 using MapKit;
 
 
