@@ -32,20 +32,20 @@ internal class Messaging {
 	/// the arguments or the result will be corrupted, and no error is raised.
 	/// </summary>
 	[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
-	public extern static /* IntPtr */ nint IntPtr_objc_msgSend (/* IntPtr */ nint receiever, /* IntPtr */ nint selector);
+	public extern static /* IntPtr */ nint IntPtr_objc_msgSend (/* IntPtr */ nint receiver, /* IntPtr */ nint selector);
 
 	/// <summary>
 	/// Super variant of the call above. The receiver must point to an objc_super record, as
 	/// described for the super forms.
 	/// </summary>
 	[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
-	public extern static /* IntPtr */ nint IntPtr_objc_msgSendSuper (/* IntPtr */ nint receiever, /* IntPtr */ nint selector);
+	public extern static /* IntPtr */ nint IntPtr_objc_msgSendSuper (/* IntPtr */ nint receiver, /* IntPtr */ nint selector);
 
 	[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
-	public extern static /* IntPtr */ nint IntPtr_objc_msgSend_IntPtr (/* IntPtr */ nint receiever, /* IntPtr */ nint selector, /* IntPtr */ nint arg1);
+	public extern static /* IntPtr */ nint IntPtr_objc_msgSend_IntPtr (/* IntPtr */ nint receiver, /* IntPtr */ nint selector, /* IntPtr */ nint arg1);
 
 	[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSendSuper")]
-	public extern static /* IntPtr */ nint IntPtr_objc_msgSendSuper_IntPtr (/* IntPtr */ nint receiever, /* IntPtr */ nint selector, /* IntPtr */ nint arg1);
+	public extern static /* IntPtr */ nint IntPtr_objc_msgSendSuper_IntPtr (/* IntPtr */ nint receiver, /* IntPtr */ nint selector, /* IntPtr */ nint arg1);
 
 	[DllImport (LIBOBJC_DYLIB, EntryPoint="objc_msgSend")]
 	public extern static void void_objc_msgSend_IntPtr (/* IntPtr */ nint receiver, /* IntPtr */ nint selector, /* IntPtr */ nint arg1);
