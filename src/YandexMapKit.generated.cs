@@ -617,7 +617,7 @@ namespace YandexMapKit {
             // The message goes straight to the object's handle. It does not check whether the
             // object responds to setHighlighted:, so a native object without it raises an
             // Objective-C unrecognized selector error.
-            global::YMKMain.Messaging.void_objc_msgSend_bool (((global::ObjCRuntime.INativeObject) This).Handle, global::ObjCRuntime.Selector.GetHandle ("setHighlighted:"), highlighted);
+            global::YMKMain.Messaging.void_objc_msgSend_bool (This.Handle, global::ObjCRuntime.Selector.GetHandle ("setHighlighted:"), highlighted);
         }
     }
     
